@@ -1,0 +1,278 @@
+using System;
+using System.IO.Ports;
+using System.Windows.Forms;
+
+namespace RoboterArm
+{
+	public partial class MainForm : Form
+	{
+		public MainForm()
+		{
+			InitializeComponent();
+			InitializeSerialPort();
+		}
+
+		private void InitializeSerialPort()
+		{
+			// DataReceived fires on a thread-pool thread, not the UI thread.
+			serialPort1.DataReceived += SerialPort_DataReceived;
+			LoadAvailablePorts();
+		}
+
+		private void LoadAvailablePorts()
+		{
+			comboBox_com.Items.Clear();
+			// Ports are listed once at startup, so a port attached later does not appear until
+			// restart.
+			string[] portNames = SerialPort.GetPortNames();
+			comboBox_com.Items.AddRange(portNames);
+		}
+
+		private void buttonOpen_Click(object sender, EventArgs e)
+		{
+			if (comboBox_com.SelectedItem != null)
+			{
+				serialPort1.PortName = comboBox_com.SelectedItem.ToString();
+				// Set before Open. All other settings stay at the SerialPort defaults.
+				serialPort1.BaudRate = 9600;
+				serialPort1.Open();
+				// Disabling connect keeps a second Open from hitting the port that is already
+				// open.
+				button_com_connect.Enabled = false;
+				button_com_close.Enabled = true;
+				textBox_test_com.AppendText("Port opened.\n");
+			}
+			else
+			{
+				MessageBox.Show("Please select a COM port.");
+			}
+		}
+
+		private void buttonClose_Click(object sender, EventArgs e)
+		{
+			if (serialPort1.IsOpen)
+			{
+				serialPort1.Close();
+				button_com_connect.Enabled = true;
+				button_com_close.Enabled = false;
+				// Replaces any received data shown so far.
+				textBox_test_com.Text = "Port closed.\n";
+			}
+		}
+
+		private void SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
+		{
+			// Read here on the event thread, so the UI thread never touches the port. A chunk may
+			// hold only part of a line.
+			string text = serialPort1.ReadExisting();
+			// Controls may only be changed on the UI thread, hence Invoke.
+			Invoke((Action)delegate
+			{
+				textBox_test_com.AppendText(text);
+			});
+		}
+
+		private void textBox1_TextChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void pictureBox1_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void comboBox_robot_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void MainForm_Load(object sender, EventArgs e)
+		{
+		}
+
+		private void label1_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_J1_Click(object sender, EventArgs e)
+		{
+			if (serialPort1.IsOpen)
+			{
+				// Fails on empty text and on the initial placeholder text, and then nothing is
+				// sent.
+				if (int.TryParse(textBox_J1.Text, out var result))
+				{
+					if (result <= 270 && result >= 0)
+					{
+						// J1 drives servo 3. Entering 90 sends "S3P90\r\n", followed by the port's
+						// NewLine, which WriteLine adds.
+						string text = $"S3P{result}\r\n";
+						serialPort1.WriteLine(text);
+						// Replaces the log, so only the last command stays visible.
+						textBox_test_com.Text = "J1: " + text + "\n ";
+					}
+					else
+					{
+						MessageBox.Show("Please enter a value between 0 and 270.");
+					}
+				}
+				else
+				{
+					MessageBox.Show("Please enter a valid integer.");
+				}
+			}
+			else
+			{
+				MessageBox.Show("Please open the COM port first.");
+			}
+		}
+
+		private void button_J2_Click(object sender, EventArgs e)
+		{
+			if (serialPort1.IsOpen)
+			{
+				if (int.TryParse(textBox_J2.Text, out var result))
+				{
+					if (result <= 270 && result >= 0)
+					{
+						// J2 drives servo 1.
+						string text = $"S1P{result}\r\n";
+						serialPort1.WriteLine(text);
+						textBox_test_com.Text = "J2: " + text + "\n ";
+					}
+					else
+					{
+						MessageBox.Show("Please enter a value between 0 and 270.");
+					}
+				}
+				else
+				{
+					MessageBox.Show("Please enter a valid integer.");
+				}
+			}
+			else
+			{
+				MessageBox.Show("Please open the COM port first.");
+			}
+		}
+
+		private void button_J3_Click(object sender, EventArgs e)
+		{
+			if (serialPort1.IsOpen)
+			{
+				if (int.TryParse(textBox_J3.Text, out var result))
+				{
+					if (result <= 270 && result >= 0)
+					{
+						// J3 drives servo 2. J4 to J6 match their servo numbers.
+						string text = $"S2P{result}\r\n";
+						serialPort1.WriteLine(text);
+						textBox_test_com.Text = "J3: " + text + "\n ";
+					}
+					else
+					{
+						MessageBox.Show("Please enter a value between 0 and 270.");
+					}
+				}
+				else
+				{
+					MessageBox.Show("Please enter a valid integer.");
+				}
+			}
+			else
+			{
+				MessageBox.Show("Please open the COM port first.");
+			}
+		}
+
+		private void button_J4_Click(object sender, EventArgs e)
+		{
+			if (serialPort1.IsOpen)
+			{
+				if (int.TryParse(textBox_J4.Text, out var result))
+				{
+					if (result <= 270 && result >= 0)
+					{
+						string text = $"S4P{result}\r\n";
+						serialPort1.WriteLine(text);
+						textBox_test_com.Text = "J4: " + text + "\n ";
+					}
+					else
+					{
+						MessageBox.Show("Please enter a value between 0 and 270.");
+					}
+				}
+				else
+				{
+					MessageBox.Show("Please enter a valid integer.");
+				}
+			}
+			else
+			{
+				MessageBox.Show("Please open the COM port first.");
+			}
+		}
+
+		private void button_J5_Click(object sender, EventArgs e)
+		{
+			if (serialPort1.IsOpen)
+			{
+				if (int.TryParse(textBox_J5.Text, out var result))
+				{
+					if (result <= 270 && result >= 0)
+					{
+						string text = $"S5P{result}\r\n";
+						serialPort1.WriteLine(text);
+						textBox_test_com.Text = "J5: " + text + "\n ";
+					}
+					else
+					{
+						MessageBox.Show("Please enter a value between 0 and 270.");
+					}
+				}
+				else
+				{
+					MessageBox.Show("Please enter a valid integer.");
+				}
+			}
+			else
+			{
+				MessageBox.Show("Please open the COM port first.");
+			}
+		}
+
+		private void button_J6_Click(object sender, EventArgs e)
+		{
+			if (serialPort1.IsOpen)
+			{
+				if (int.TryParse(textBox_J6.Text, out var result))
+				{
+					if (result <= 270 && result >= 0)
+					{
+						string text = $"S6P{result}\r\n";
+						serialPort1.WriteLine(text);
+						textBox_test_com.Text = "J6: " + text + "\n ";
+					}
+					else
+					{
+						MessageBox.Show("Please enter a value between 0 and 270.");
+					}
+				}
+				else
+				{
+					MessageBox.Show("Please enter a valid integer.");
+				}
+			}
+			else
+			{
+				MessageBox.Show("Please open the COM port first.");
+			}
+		}
+
+		private void label1_Click_1(object sender, EventArgs e)
+		{
+		}
+
+		private void label1_Click_2(object sender, EventArgs e)
+		{
+		}
+	}
+}
