@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 
@@ -35,7 +36,16 @@ namespace RoboterArm
 				serialPort1.PortName = comboBox_com.SelectedItem.ToString();
 				// Set before Open. All other settings stay at the SerialPort defaults.
 				serialPort1.BaudRate = 9600;
-				serialPort1.Open();
+				try
+				{
+					serialPort1.Open();
+				}
+				catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+				{
+					// The port is in use or was removed after startup.
+					MessageBox.Show("The COM port could not be opened: " + ex.Message);
+					return;
+				}
 				// Disabling connect keeps a second Open from hitting the port that is already
 				// open.
 				button_com_connect.Enabled = false;

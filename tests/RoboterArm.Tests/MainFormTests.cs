@@ -113,6 +113,13 @@ namespace RoboterArm.Tests
 				var connect = Find<Button>(form, "button_com_connect");
 				var close = Find<Button>(form, "button_com_close");
 				var log = Find<TextBox>(form, "textBox_test_com");
+				var ports = Find<ComboBox>(form, "comboBox_com");
+				// A port that is listed but no longer there.
+				ports.Items.Add("/dev/ttyUSB9");
+				ports.SelectedItem = "/dev/ttyUSB9";
+				Assert.StartsWith("The COM port could not be opened: ", MessageOf(connect));
+				Assert.False(Port(form).IsOpen);
+				Assert.True(connect.Enabled);
 				Connect(form);
 				Assert.True(Port(form).IsOpen);
 				Assert.Equal(9600, Port(form).BaudRate);
