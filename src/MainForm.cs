@@ -75,11 +75,19 @@ namespace RoboterArm
 			// Read here on the event thread, so the UI thread never touches the port. A chunk may
 			// hold only part of a line.
 			string text = serialPort1.ReadExisting();
-			// Controls may only be changed on the UI thread, hence Invoke.
-			Invoke((Action)delegate
+			// Controls may only be changed on the UI thread, hence BeginInvoke, which does not wait
+			// for it, so Close on the UI thread can wait for this handler.
+			try
 			{
-				textBox_test_com.AppendText(text);
-			});
+				BeginInvoke((Action)delegate
+				{
+					textBox_test_com.AppendText(text);
+				});
+			}
+			catch (InvalidOperationException)
+			{
+				// The form is closing or disposed: there is nothing left to show the text in.
+			}
 		}
 
 		private void textBox1_TextChanged(object sender, EventArgs e)

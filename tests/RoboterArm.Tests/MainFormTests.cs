@@ -165,8 +165,11 @@ namespace RoboterArm.Tests
 				var onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
 				var args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
 				var raise = Task.Run(() => onDataReceived.Invoke(port, new[] { args }));
-				Pump(() => raise.IsCompleted);
-				Assert.Equal("Port opened.\nOK 90", Find<TextBox>(form, "textBox_test_com").Text);
+				// The handler ends while the UI thread waits, as it does in Close.
+				Assert.True(raise.Wait(5000));
+				var log = Find<TextBox>(form, "textBox_test_com");
+				Pump(() => log.Text.Contains("OK 90"));
+				Assert.Equal("Port opened.\nOK 90", log.Text);
 			}
 		}
 
