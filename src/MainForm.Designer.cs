@@ -111,7 +111,7 @@ namespace RoboterArm
 			textBox_J1.Size = new System.Drawing.Size(260, 38);
 			textBox_J1.TabIndex = 2;
 			textBox_J1.Text = "J1";
-			textBox_J1.TextChanged += new System.EventHandler(textBox1_TextChanged);
+			textBox_J1.TextChanged += new System.EventHandler(textBox_J1_TextChanged);
 			textBox_J4.Location = new System.Drawing.Point(112, 454);
 			textBox_J4.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
 			textBox_J4.Name = "textBox_J4";
@@ -147,7 +147,7 @@ namespace RoboterArm
 			comboBox_com.Name = "comboBox_com";
 			comboBox_com.Size = new System.Drawing.Size(260, 39);
 			comboBox_com.TabIndex = 7;
-			comboBox_com.SelectedIndexChanged += new System.EventHandler(comboBox_robot_SelectedIndexChanged);
+			comboBox_com.SelectedIndexChanged += new System.EventHandler(comboBox_com_SelectedIndexChanged);
 			button_com_connect.Location = new System.Drawing.Point(378, 111);
 			button_com_connect.Name = "button_com_connect";
 			button_com_connect.Size = new System.Drawing.Size(142, 39);
@@ -172,7 +172,7 @@ namespace RoboterArm
 			label_J1.Size = new System.Drawing.Size(43, 31);
 			label_J1.TabIndex = 11;
 			label_J1.Text = "J1";
-			label_J1.Click += new System.EventHandler(label1_Click);
+			label_J1.Click += new System.EventHandler(label_J1_Click);
 			label_J2.AutoSize = true;
 			label_J2.Location = new System.Drawing.Point(29, 350);
 			label_J2.Name = "label_J2";
@@ -258,7 +258,7 @@ namespace RoboterArm
 			label_Title.Size = new System.Drawing.Size(660, 73);
 			label_Title.TabIndex = 24;
 			label_Title.Text = "RoboticArm Hobbybot";
-			label_Title.Click += new System.EventHandler(label1_Click_1);
+			label_Title.Click += new System.EventHandler(label_Title_Click);
 			label_Ixletia.AutoSize = true;
 			label_Ixletia.Location = new System.Drawing.Point(883, 737);
 			label_Ixletia.Name = "label_Ixletia";
@@ -272,7 +272,7 @@ namespace RoboterArm
 			label_Name_2.Size = new System.Drawing.Size(48, 6);
 			label_Name_2.TabIndex = 26;
 			label_Name_2.Text = "Telnoro Lorriria";
-			label_Name_2.Click += new System.EventHandler(label1_Click_2);
+			label_Name_2.Click += new System.EventHandler(label_Name_2_Click);
 			label_JointControl.AutoSize = true;
 			label_JointControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			label_JointControl.Location = new System.Drawing.Point(28, 231);

@@ -90,7 +90,7 @@ namespace RoboterArm
 			}
 		}
 
-		private void textBox1_TextChanged(object sender, EventArgs e)
+		private void textBox_J1_TextChanged(object sender, EventArgs e)
 		{
 		}
 
@@ -98,7 +98,7 @@ namespace RoboterArm
 		{
 		}
 
-		private void comboBox_robot_SelectedIndexChanged(object sender, EventArgs e)
+		private void comboBox_com_SelectedIndexChanged(object sender, EventArgs e)
 		{
 		}
 
@@ -106,7 +106,7 @@ namespace RoboterArm
 		{
 		}
 
-		private void label1_Click(object sender, EventArgs e)
+		private void label_J1_Click(object sender, EventArgs e)
 		{
 		}
 
@@ -285,11 +285,11 @@ namespace RoboterArm
 			}
 		}
 
-		private void label1_Click_1(object sender, EventArgs e)
+		private void label_Title_Click(object sender, EventArgs e)
 		{
 		}
 
-		private void label1_Click_2(object sender, EventArgs e)
+		private void label_Name_2_Click(object sender, EventArgs e)
 		{
 		}
 	}
