@@ -280,9 +280,9 @@ namespace RoboterArm
 			label_JointControl.Size = new System.Drawing.Size(212, 39);
 			label_JointControl.TabIndex = 27;
 			label_JointControl.Text = "Joint Control";
-			base.AutoScaleDimensions = new System.Drawing.SizeF(16f, 31f);
-			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			base.ClientSize = new System.Drawing.Size(1097, 777);
+			AutoScaleDimensions = new System.Drawing.SizeF(16f, 31f);
+			AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			ClientSize = new System.Drawing.Size(1097, 777);
 			Controls.Add(label_JointControl);
 			Controls.Add(label_Name_2);
 			Controls.Add(label_Ixletia);
@@ -313,9 +313,9 @@ namespace RoboterArm
 			Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
 			Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
-			base.Name = "MainForm";
-			base.Text = "RoboticArm HobbyBot";
-			base.Load += new System.EventHandler(MainForm_Load);
+			Name = "MainForm";
+			Text = "RoboticArm HobbyBot";
+			Load += new System.EventHandler(MainForm_Load);
 			ResumeLayout(false);
 			PerformLayout();
 		}
