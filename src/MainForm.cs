@@ -116,16 +116,16 @@ namespace RoboterArm
 			{
 				// Fails on empty text and on the initial placeholder text, and then nothing is
 				// sent.
-				if (int.TryParse(textBox_J1.Text, out var result))
+				if (int.TryParse(textBox_J1.Text, out var angle))
 				{
-					if (result <= 270 && result >= 0)
+					if (angle <= 270 && angle >= 0)
 					{
 						// J1 drives servo 3. Entering 90 sends "S3P90\r\n", followed by the port's
 						// NewLine, which WriteLine adds.
-						string text = $"S3P{result}\r\n";
-						serialPort1.WriteLine(text);
+						string command = $"S3P{angle}\r\n";
+						serialPort1.WriteLine(command);
 						// Replaces the log, so only the last command stays visible.
-						textBox_test_com.Text = "J1: " + text + "\n ";
+						textBox_test_com.Text = "J1: " + command + "\n ";
 					}
 					else
 					{
@@ -147,14 +147,14 @@ namespace RoboterArm
 		{
 			if (serialPort1.IsOpen)
 			{
-				if (int.TryParse(textBox_J2.Text, out var result))
+				if (int.TryParse(textBox_J2.Text, out var angle))
 				{
-					if (result <= 270 && result >= 0)
+					if (angle <= 270 && angle >= 0)
 					{
 						// J2 drives servo 1.
-						string text = $"S1P{result}\r\n";
-						serialPort1.WriteLine(text);
-						textBox_test_com.Text = "J2: " + text + "\n ";
+						string command = $"S1P{angle}\r\n";
+						serialPort1.WriteLine(command);
+						textBox_test_com.Text = "J2: " + command + "\n ";
 					}
 					else
 					{
@@ -176,14 +176,14 @@ namespace RoboterArm
 		{
 			if (serialPort1.IsOpen)
 			{
-				if (int.TryParse(textBox_J3.Text, out var result))
+				if (int.TryParse(textBox_J3.Text, out var angle))
 				{
-					if (result <= 270 && result >= 0)
+					if (angle <= 270 && angle >= 0)
 					{
 						// J3 drives servo 2. J4 to J6 match their servo numbers.
-						string text = $"S2P{result}\r\n";
-						serialPort1.WriteLine(text);
-						textBox_test_com.Text = "J3: " + text + "\n ";
+						string command = $"S2P{angle}\r\n";
+						serialPort1.WriteLine(command);
+						textBox_test_com.Text = "J3: " + command + "\n ";
 					}
 					else
 					{
@@ -205,13 +205,13 @@ namespace RoboterArm
 		{
 			if (serialPort1.IsOpen)
 			{
-				if (int.TryParse(textBox_J4.Text, out var result))
+				if (int.TryParse(textBox_J4.Text, out var angle))
 				{
-					if (result <= 270 && result >= 0)
+					if (angle <= 270 && angle >= 0)
 					{
-						string text = $"S4P{result}\r\n";
-						serialPort1.WriteLine(text);
-						textBox_test_com.Text = "J4: " + text + "\n ";
+						string command = $"S4P{angle}\r\n";
+						serialPort1.WriteLine(command);
+						textBox_test_com.Text = "J4: " + command + "\n ";
 					}
 					else
 					{
@@ -233,13 +233,13 @@ namespace RoboterArm
 		{
 			if (serialPort1.IsOpen)
 			{
-				if (int.TryParse(textBox_J5.Text, out var result))
+				if (int.TryParse(textBox_J5.Text, out var angle))
 				{
-					if (result <= 270 && result >= 0)
+					if (angle <= 270 && angle >= 0)
 					{
-						string text = $"S5P{result}\r\n";
-						serialPort1.WriteLine(text);
-						textBox_test_com.Text = "J5: " + text + "\n ";
+						string command = $"S5P{angle}\r\n";
+						serialPort1.WriteLine(command);
+						textBox_test_com.Text = "J5: " + command + "\n ";
 					}
 					else
 					{
@@ -261,13 +261,13 @@ namespace RoboterArm
 		{
 			if (serialPort1.IsOpen)
 			{
-				if (int.TryParse(textBox_J6.Text, out var result))
+				if (int.TryParse(textBox_J6.Text, out var angle))
 				{
-					if (result <= 270 && result >= 0)
+					if (angle <= 270 && angle >= 0)
 					{
-						string text = $"S6P{result}\r\n";
-						serialPort1.WriteLine(text);
-						textBox_test_com.Text = "J6: " + text + "\n ";
+						string command = $"S6P{angle}\r\n";
+						serialPort1.WriteLine(command);
+						textBox_test_com.Text = "J6: " + command + "\n ";
 					}
 					else
 					{
